@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 namespace FenvaFen
 {
@@ -94,7 +93,7 @@ namespace FenvaFen
 			base.ResumeLayout(false);
 			base.PerformLayout();
 		}
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
