@@ -15,17 +15,17 @@ namespace FenvaFen
 		private System.ComponentModel.Container components;
 		public Register()
 		{
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				InitializeComponent();
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
 				// If InitializeComponent throws, the half-built form is disposed here before the
 				// exception propagates.
-				if (!flag)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}
