@@ -44,8 +44,7 @@ namespace FenvaFen
 		}
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager componentResourceManager = null;
-			componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(FenvaFen.Register));
+			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(Register));
 			this.tbUserName = new TextBox();
 			this.tbInstallCode = new TextBox();
 			this.tbLiberationCode = new TextBox();
