@@ -35,11 +35,7 @@ namespace FenvaFen
 		{
 			if (this.components != null)
 			{
-				System.IDisposable disposable = this.components;
-				if (disposable != null)
-				{
-					disposable.Dispose();
-				}
+				this.components.Dispose();
 			}
 		}
 		private void InitializeComponent()
